@@ -166,4 +166,82 @@ namespace PhotosynthPointCloudExporter.PhotosynthService {
         
         Map,
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30128.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://labs.live.com/")]
+    public partial class CreateCollectionResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30128.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://labs.live.com/")]
+    public partial class AddPhotoResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30128.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://labs.live.com/")]
+    public partial class CommitResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30128.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://labs.live.com/")]
+    public partial class ServerInfo {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30128.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://labs.live.com/")]
+    public partial class PhotosynthResponse {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30128.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://labs.live.com/")]
+    public partial class LiveLabsResponse {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30128.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://labs.live.com/")]
+    public partial class CollectionResult {
+        
+        private Result resultField;
+        
+        private string jsonUrlField;
+        
+        private string collectionRootField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public Result Result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string JsonUrl {
+            get {
+                return this.jsonUrlField;
+            }
+            set {
+                this.jsonUrlField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string CollectionRoot {
+            get {
+                return this.collectionRootField;
+            }
+            set {
+                this.collectionRootField = value;
+            }
+        }
+    }
 }
