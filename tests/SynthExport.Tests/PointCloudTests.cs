@@ -6,7 +6,7 @@ using Xunit;
 namespace SynthExport.Tests {
     public class PointCloudTests {
         internal static readonly Vertex A = new Vertex { X = 1.5f, Y = -2f, Z = 3.25f, Color = 0xF800 };
-        internal static readonly Vertex B = new Vertex { X = 0f, Y = 100f, Z = -0.5f, Color = 0x07E0 };
+        internal static readonly Vertex B = new Vertex { X = 0f, Y = 100f, Z = -0.5f, Color = 0x8410 };
         internal static readonly Vertex C = new Vertex { X = 7f, Y = 8f, Z = 9f, Color = 0x001F };
 
         [Fact]

@@ -37,6 +37,10 @@ namespace SynthExport.Tests {
             return fileName;
         }
 
+        public static string NewFolder() {
+            return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+        }
+
         public static KeyValuePair<string, byte[]> Entry(string name, byte[] data) {
             return new KeyValuePair<string, byte[]>(name, data);
         }
