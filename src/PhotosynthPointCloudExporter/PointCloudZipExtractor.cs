@@ -29,12 +29,12 @@ namespace PhotosynthPointCloudExporter
                         // gives cloud 3 and piece 12.
                         int i = lowerFileName.IndexOf('_', 7);
                         int cloudIndex;
-                        int pointIndex;
+                        int pieceIndex;
                         // Names whose indices are not integers are skipped rather than failing the
                         // whole archive.
                         if ((i < 0) ||
                             !int.TryParse(lowerFileName.Substring(7, i - 7), out cloudIndex) ||
-                            !int.TryParse(lowerFileName.Substring(i + 1, lowerFileName.Length - i - 5), out pointIndex))
+                            !int.TryParse(lowerFileName.Substring(i + 1, lowerFileName.Length - i - 5), out pieceIndex))
                             continue;
 
 
