@@ -16,9 +16,8 @@ namespace SynthExport
             // This string must match the list's x:Name in that window.
             var list = (ListView)window.FindName("listViewImages");
             // Marks every highlighted row, not just the one right-clicked.
-            foreach (var item in list.SelectedItems)
+            foreach (ImageItemViewModel image in list.SelectedItems)
             {
-                var image = item as ImageItemViewModel;
                 image.ShouldBeExported = true;
             }
         }
@@ -27,9 +26,8 @@ namespace SynthExport
         {
             Window window = Window.GetWindow((DependencyObject)sender);
             var list = (ListView)window.FindName("listViewImages");
-            foreach (var item in list.SelectedItems)
+            foreach (ImageItemViewModel image in list.SelectedItems)
             {
-                var image = item as ImageItemViewModel;
                 image.ShouldBeExported = false;
             }
         }
